@@ -5,8 +5,7 @@ using UnityEngine;
 public class loop_animations : MonoBehaviour {
     public int animationSpeed;
     public loop_animations() {
-        float num = 1f;
-        animationSpeed = checked((int)num);
+        animationSpeed = 1;
     }
     public virtual void Start() { ((Component)this).animation["walk"].wrapMode = WrapMode.Loop; ((Component)this).animation.Play("walk"); MonoBehaviour.print(((Component)this).animation["walk"].clip.length); ((Component)this).animation["walk"].speed = (float)animationSpeed; }
     public virtual void Update() => ((Component)this).animation["walk"].speed = (float)animationSpeed;
