@@ -9,11 +9,7 @@ public class push_rigid : MonoBehaviour {
         Rigidbody rigidbody = hit.collider.attachedRigidbody;
         if (rigidbody == null || rigidbody.isKinematic) return;
         if (!(hit.moveDirection.y >= -0.3f)) return;
-        float x = hit.moveDirection.x;
-        float y = 0;
-        Vector3 moveDirection = hit.moveDirection;
-        Vector3 vector = new Vector3(x, y, moveDirection.z);
-        rigidbody.velocity = vector * pushPower;
+        rigidbody.velocity = new Vector3(hit.moveDirection.x, 0, hit.moveDirection.z) * pushPower;
     }
     public virtual void Main() {}
 }
